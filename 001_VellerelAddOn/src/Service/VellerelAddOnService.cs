@@ -1,0 +1,40 @@
+using Vellerel.AddOn.Listener;
+using Vellerel.AddOn.Packet;
+
+namespace Vellerel.AddOn.Service
+{
+	public abstract class VellerelAddOnService
+	{
+		private VellerelEventListener mListener;
+
+		/// <summary>
+		/// Replaces any previous listener. Handlers are attached before Connect so connect-time
+		/// events are not missed.
+		/// </summary>
+		public bool Start(int processId)
+		{
+			mListener = new VellerelEventListener();
+			mListener.OnConnect += new OnConnectEventHandler(OnConnect);
+			mListener.OnDisconnect += new OnDisconnectEventHandler(OnDisconnect);
+			mListener.OnPacket += new OnPacketEventHandler(OnPacket);
+			mListener.OnShowUp += new OnShowUpEventHandler(OnShowUp);
+			VellerelClient.SetEventListener(mListener);
+			return VellerelClient.Connect(processId);
+		}
+
+		/// <summary>
+		/// Drops the listener reference after disconnecting; the consumer thread it started keeps
+		/// running.
+		/// </summary>
+		public void Stop()
+		{
+			VellerelClient.Disconnect();
+			mListener = null;
+		}
+
+		protected abstract void OnConnect();
+		protected abstract void OnDisconnect();
+		protected abstract void OnPacket(IPdlPacket packet);
+		protected abstract void OnShowUp();
+	}
+}

@@ -1,0 +1,159 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
+using Vellerel.AddOn.Listener;
+using Vellerel.AddOn.Packet;
+using ProtoBuf;
+using PbAddOn;
+
+namespace Vellerel.AddOn.Service
+{
+	/// <summary>
+	/// Receives framed messages and raises dispatcher events. Packet events are delivered on a
+	/// separate long-running consumer thread, not on the thread that calls OnMessage.
+	/// </summary>
+	public class VellerelEventListener : VellerelEventDispatcher
+	{
+		private Dictionary<int, Procedure> responseMap = new Dictionary<int, Procedure>();
+		private Dictionary<int, AutoResetEvent> requestWaitMap = new Dictionary<int, AutoResetEvent>();
+		private object eventLock = new object();
+		private Queue<IPdlPacket> packetQueue = new Queue<IPdlPacket>();
+
+		public void OnConnected()
+		{
+			// The consumer is started before Connected is raised, so packets queued during connect
+			// handlers are still delivered.
+			Task.Factory.StartNew(() =>
+			{
+				OnReceived();
+			},
+			TaskCreationOptions.LongRunning);
+
+			Connected();
+		}
+
+		public void OnExit()
+		{
+			Disconnected();
+		}
+
+		/// <summary>
+		/// Blocks the caller until the reply with this uniqueId arrives; there is no timeout.
+		/// Registering the wait handle before waiting lets a reply that arrives before WaitOne
+		/// still release it. A uniqueId that is already pending makes Add throw.
+		/// </summary>
+		public Procedure WaitResponse(int uniqueId)
+		{
+			AutoResetEvent autoResetEvent = new AutoResetEvent(false);
+			lock (eventLock)
+			{
+				requestWaitMap.Add(uniqueId, autoResetEvent);
+			}
+			autoResetEvent.WaitOne();
+			lock (eventLock)
+			{
+				// The response map entry is present here because the handler adds it under the
+				// same lock before calling Set.
+				Procedure procedure = responseMap[uniqueId];
+				responseMap.Remove(uniqueId);
+				requestWaitMap.Remove(uniqueId);
+				return procedure;
+			}
+		}
+
+		public void OnMessage(byte[] buffer)
+		{
+			MessageId messageId;
+			// Messages whose id is not recognised come back as null and are dropped silently.
+			IExtensible obj = GetProtoBufObject(buffer, out messageId);
+			if (obj == null)
+			{
+				return;
+			}
+			switch (messageId)
+			{
+				case MessageId.BypassPacketId:
+					OnPacketHandler(obj as BypassPacket);
+					break;
+				case MessageId.ProcedureId:
+					OnProcedureHandler(obj as Procedure);
+					break;
+				case MessageId.ShowUpId:
+					ShowUp();
+					break;
+			}
+		}
+
+		private void OnPacketHandler(BypassPacket packet)
+		{
+			using (MemoryStream ms = new MemoryStream(packet.raw_packet))
+			using (BinaryReader br = new BinaryReader(ms))
+			{
+				// The whole forwarded raw message is handed to the decoder, whose absolute seeks
+				// expect offset 0 at the message start.
+				IPdlPacket obj = PacketSerializer.ReadPacket(packet.packet_type, br);
+				
+				lock (packetQueue)
+				{
+					packetQueue.Enqueue(obj);
+				}
+			}
+		}
+
+		private void OnReceived()
+		{
+			while (true)
+			{
+				// The loop polls every millisecond instead of using a signal, and it never exits.
+				Thread.Sleep(1);
+				IPdlPacket packet = null;
+
+				lock (packetQueue)
+				{
+					if (packetQueue.Count == 0) continue;
+					packet = packetQueue.Dequeue();
+				}
+
+				if (packet != null)
+				{
+					// Handlers are invoked outside the queue lock, so a slow handler does not
+					// block OnPacketHandler from enqueueing.
+					Received(packet);
+				}
+			}
+		}
+
+		private void OnProcedureHandler(Procedure response)
+		{
+			lock (eventLock)
+			{
+				// Add throws on a duplicate uniqueId. The indexer throws if no caller is waiting
+				// for this id.
+				responseMap.Add(response.uniqueId, response);
+				requestWaitMap[response.uniqueId].Set();
+			}
+		}
+
+		private IExtensible GetProtoBufObject(byte[] buffer, out MessageId messageId)
+		{
+			using (MemoryStream ms = new MemoryStream(buffer))
+			{
+				// The frame is an 8-byte prefix made of a little-endian int32 message id and an
+				// int32 body length, followed by the protobuf body.
+				messageId = (MessageId)ProtoReader.DirectReadLittleEndianInt32(ms);
+				int length = ProtoReader.DirectReadLittleEndianInt32(ms);
+				switch (messageId)
+				{
+					case MessageId.BypassPacketId:
+						return ProtoSerializer.Deserialize<BypassPacket>(ms, length);
+					case MessageId.ProcedureId:
+						return ProtoSerializer.Deserialize<Procedure>(ms, length);
+					case MessageId.ShowUpId:
+						return ProtoSerializer.Deserialize<ShowUp>(ms, length);
+				}
+				return null;
+			}
+		}
+	}
+}

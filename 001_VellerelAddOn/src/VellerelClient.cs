@@ -1,0 +1,147 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.IO.Pipes;
+using System.Threading;
+using System.Threading.Tasks;
+
+using Vellerel.AddOn.Service;
+
+namespace Vellerel.AddOn
+{
+  /// <summary>
+  /// Process-wide singleton: all state is static, so only one game connection exists at a time.
+  /// </summary>
+  public static class VellerelClient
+  {
+    private static NamedPipeClientStream clientToServer;
+    private static NamedPipeClientStream serverToClient;
+
+    private static VellerelEventListener eventListener;
+    /// <summary>
+    /// Shared counter bumped with Interlocked so concurrent requests never share an id.
+    /// </summary>
+    private static int requestUniqueId;
+
+    public static bool IsConnected
+    {
+      get { return (clientToServer != null && serverToClient != null && clientToServer.IsConnected && serverToClient.IsConnected); }
+    }
+
+    /// <summary>
+    /// Blocks until both pipes connect; SetEventListener must be called first, because the listener
+    /// is used with no null check.
+    /// </summary>
+    public static bool Connect(int processId)
+    {
+      try
+      {
+        clientToServer = new NamedPipeClientStream(
+          ".", string.Format("VellerelAddOn\\ClientToServer\\{0}", processId), PipeDirection.Out
+        );
+        serverToClient = new NamedPipeClientStream(
+          ".", string.Format("VellerelAddOn\\ServerToClient\\{0}", processId), PipeDirection.In
+        );
+
+        // Both Connect calls wait indefinitely for the server, so they run in parallel to avoid
+        // waiting on each side in turn.
+        var clientToServerTask = Task.Factory.StartNew(() => { clientToServer.Connect(); }, TaskCreationOptions.LongRunning);
+        var serverToClientTask = Task.Factory.StartNew(() => { serverToClient.Connect(); }, TaskCreationOptions.LongRunning);
+
+        clientToServerTask.Wait();
+        serverToClientTask.Wait();
+
+        // Any exception here, including a missing listener, is caught and reported as false.
+        eventListener.OnConnected();
+
+        // Reader loop starts only after both pipes are up, so the first read cannot hit an
+        // unconnected stream.
+        Task.Factory.StartNew(() =>
+        {
+          GetResponse();
+        }, TaskCreationOptions.LongRunning);
+      }
+      catch
+      {
+        return false;
+      }
+
+      return true;
+    }
+
+    public static void Disconnect()
+    {
+      clientToServer.Dispose();
+      serverToClient.Dispose();
+
+      eventListener.OnExit();
+    }
+
+    public static void SetEventListener(VellerelEventListener listener)
+    {
+      eventListener = listener;
+    }
+
+    /// <summary>
+    /// Overwrites uniqueId and statusCode on the caller's object, then blocks on the listener until
+    /// the matching reply arrives.
+    /// </summary>
+    public static PbAddOn.Procedure Request(PbAddOn.Procedure procedure)
+    {
+      procedure.uniqueId = Interlocked.Increment(ref requestUniqueId);
+      procedure.statusCode = PbAddOn.ProcedureStatusCode.OK;
+
+      var data = ProtoSerializer.Serialize(procedure);
+
+      // Frame is a 4-byte kind, a 4-byte payload length, then the payload. Example: a 20-byte
+      // payload gives a 29-byte buffer, including one trailing zero byte past the declared length.
+      var mergedData = new byte[(sizeof(int) * 2) + data.Length + 1];
+      Array.Copy(BitConverter.GetBytes(2), 0, mergedData, 0, 4);
+      Array.Copy(BitConverter.GetBytes(data.Length), 0, mergedData, 4, 4);
+      Array.Copy(data, 0, mergedData, 8, data.Length);
+
+
+      clientToServer.Write(mergedData, 0, mergedData.Length);
+      clientToServer.Flush();
+
+      return eventListener.WaitResponse(procedure.uniqueId);
+    }
+
+    /// <summary>
+    /// Reassembles length-prefixed frames from the inbound pipe forever, handing each complete
+    /// frame to the listener.
+    /// </summary>
+    private static void GetResponse()
+    {
+      byte[] buffer = new byte[65535];
+
+      while (true)
+      {
+        Thread.Sleep(1);
+
+        int read = 0;
+        int want = -1;
+        List<byte> full = new List<byte>();
+
+        do
+        {
+          Array.Clear(buffer, 0, buffer.Length);
+          int got = serverToClient.Read(buffer, 0, buffer.Length);
+
+          if (want == -1)
+          {
+            // Total frame size is the 8-byte header plus the length at offset 4, taken from the
+            // first chunk. Example: a length of 100 means the loop waits for 108 bytes.
+            want = 8 + BitConverter.ToInt32(buffer, 4);
+          }
+
+          full.AddRange(buffer.Take(got));
+          read += got;
+
+        } while (read != want);
+
+        eventListener.OnMessage(full.ToArray());
+      }
+    }
+  }
+}
