@@ -1,5 +1,3 @@
-using PbScanner;
-
 namespace Vellerel.AddOn.Packet
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using ProtoBuf;
-using PbScanner;
 
 namespace Vellerel.AddOn.Packet
 {

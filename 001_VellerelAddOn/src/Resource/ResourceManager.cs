@@ -4,9 +4,6 @@ using System.Text;
 
 namespace Vellerel.AddOn.Resource
 {
-  /// <summary>
-  /// Icon requests set no ProcedureType, so the type field keeps its enum default value.
-  /// </summary>
   public class ResourceManager
   {
     /// <summary>
@@ -17,6 +14,7 @@ namespace Vellerel.AddOn.Resource
     {
       var response = GetResponse(new PbAddOn.Procedure
       {
+        type = PbAddOn.ProcedureType.LoadItemIcon,
         @params =
         {
           new PbAddOn.ProcedureParameter
@@ -39,6 +37,7 @@ namespace Vellerel.AddOn.Resource
     {
       var response = GetResponse(new PbAddOn.Procedure
       {
+        type = PbAddOn.ProcedureType.LoadSkillIcon,
         @params =
         {
           new PbAddOn.ProcedureParameter
