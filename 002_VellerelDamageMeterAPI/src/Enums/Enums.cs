@@ -85,4 +85,13 @@ namespace Vellerel.DamageMeter.API.Enums
         SummonNpc,
         Other
     }
+
+    /// <summary>
+    /// The user situations that the meter reads: an aggro phase begins and ends.
+    /// </summary>
+    public enum SituationToSend
+    {
+        SouleaterMark = 4,
+        SouleaterNormal = 5
+    }
 }

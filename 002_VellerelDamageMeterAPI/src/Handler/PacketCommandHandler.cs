@@ -17,33 +17,33 @@ namespace Vellerel.DamageMeter.API.Handler
 
             // Dictionary.Add throws on a duplicate key, so each packet type can be mapped only
             // once.
-            Handlers.Add(PbAddOn.BypassPacketType.LOGIN_ARBITER_COMMAND, new LoginArbiterCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.LOGIN_COMMAND, new LoginCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.SPAWN_ME_COMMAND, new SpawnMeCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.SPAWN_USER_COMMAND, new SpawnUserCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.SPAWN_NPC_COMMAND, new SpawnNpcCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.DESPAWN_NPC_COMMAND, new DespawnNpcCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.EACH_SKILL_RESULT_COMMAND, new EachSkillResultCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.PARTY_MEMBER_LIST_COMMAND, new PartyMemberListCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.GET_USER_LIST_COMMAND, new GetUserListCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.DEAD_LOCATION_COMMAND, new DeadLocationCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.CREATURE_LIFE_COMMAND, new CreatureLifeCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.USER_SITUATION_COMMAND, new UserSituationCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.ABNORMALITY_BEGIN_COMMAND, new AbnormalityBeginCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.ABNORMALITY_END_COMMAND, new AbnormalityEndCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.ABNORMALITY_REFRESH_COMMAND, new AbnormalityRefreshCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.ENTER_DUNGEON_COMMAND, new EnterDungeonCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.CREATURE_CHANGEHP_COMMAND, new CreatureChangeHpCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.SKILL_LIST_COMMAND, new SkillListCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.USER_CHANGE_NAME_COMMAND, new UserChangeNameCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.RETURN_TO_LOBBY_COMMAND, new ReturnToLobbyCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.RESET_ALL_DUNGEON_COMMAND, new ResetAllDungeonCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.LEAVE_PARTY_COMMAND, new LeavePartyCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.USER_LEVEL_UP_COMMAND, new UserLevelUpCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.CURRENT_CHANNEL_COMMAND, new CurrentChannelCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.SHOW_DAMAGE_METER_COMMAND, new ShowDamageMeterCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.UPDATE_CONTENTS_ONOFF_COMMAND, new UpdateContentsOnOffCommand());
-            Handlers.Add(PbAddOn.BypassPacketType.LEAVE_PARTY_MEMBER_COMMAND, new LeavePartyMemberCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_LOGIN_ARBITER, new LoginArbiterCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_LOGIN, new LoginCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_SPAWN_ME, new SpawnMeCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_SPAWN_USER, new SpawnUserCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_SPAWN_NPC, new SpawnNpcCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_DESPAWN_NPC, new DespawnNpcCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_EACH_SKILL_RESULT, new EachSkillResultCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_PARTY_MEMBER_LIST, new PartyMemberListCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_GET_USER_LIST, new GetUserListCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_DEAD_LOCATION, new DeadLocationCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_CREATURE_LIFE, new CreatureLifeCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_USER_SITUATION, new UserSituationCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_ABNORMALITY_BEGIN, new AbnormalityBeginCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_ABNORMALITY_END, new AbnormalityEndCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_ABNORMALITY_REFRESH, new AbnormalityRefreshCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_ENTER_DUNGEON, new EnterDungeonCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_CREATURE_CHANGE_HP, new CreatureChangeHpCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_SKILL_LIST, new SkillListCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_USER_CHANGE_NAME, new UserChangeNameCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_RETURN_TO_LOBBY, new ReturnToLobbyCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_RESET_ALL_DUNGEON, new ResetAllDungeonCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_LEAVE_PARTY, new LeavePartyCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_USER_LEVELUP, new UserLevelUpCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_CURRENT_CHANNEL, new CurrentChannelCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_SHOW_DAMAGE_METER_RESULT, new ShowDamageMeterCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_UPDATE_CONTENTS_ON_OFF, new UpdateContentsOnOffCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_LEAVE_PARTY_MEMBER, new LeavePartyMemberCommand());
         }
 
         public void OnReceive(ref IPdlPacket packet)

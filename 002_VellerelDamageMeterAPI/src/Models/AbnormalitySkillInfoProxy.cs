@@ -1,6 +1,5 @@
 using System;
 using Vellerel.DamageMeter.API.Models;
-using Vellerel.DamageMeter.Control.Models;
 
 namespace Vellerel.DamageMeter.API.Models
 {

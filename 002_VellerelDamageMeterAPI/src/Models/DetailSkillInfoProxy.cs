@@ -1,5 +1,4 @@
 using System.Windows.Media.Imaging;
-using Vellerel.Game;
 
 namespace Vellerel.DamageMeter.API.Models
 {
