@@ -1,4 +1,6 @@
+using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 
 
 namespace Vellerel.DamageMeter.API.Views
@@ -12,6 +14,24 @@ namespace Vellerel.DamageMeter.API.Views
         {
             // Loads the XAML so the UserList grid exists before anything binds to it.
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// A double click on a member's row runs the window view model's PopupCommand with that
+        /// row's item.
+        /// </summary>
+        private void OnRowDoubleClick(object sender, MouseButtonEventArgs e)
+        {
+            DataGridRow row = sender as DataGridRow;
+            Window window = Window.GetWindow(this);
+            if (row == null || window == null)
+                return;
+
+            UserListViewModel vm = window.DataContext as UserListViewModel;
+            if (vm == null)
+                return;
+
+            ((ICommand)vm.PopupCommand).Execute(row.Item);
         }
     }
 }
