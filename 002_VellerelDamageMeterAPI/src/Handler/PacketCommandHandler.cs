@@ -41,6 +41,7 @@ namespace Vellerel.DamageMeter.API.Handler
             Handlers.Add(PbAddOn.BypassPacketType.S_LEAVE_PARTY, new LeavePartyCommand());
             Handlers.Add(PbAddOn.BypassPacketType.S_USER_LEVELUP, new UserLevelUpCommand());
             Handlers.Add(PbAddOn.BypassPacketType.S_CURRENT_CHANNEL, new CurrentChannelCommand());
+            Handlers.Add(PbAddOn.BypassPacketType.S_PARTY_MEMBER_BUFF_UPDATE, new PartyMemberBuffUpdateCommand());
             Handlers.Add(PbAddOn.BypassPacketType.S_SHOW_DAMAGE_METER_RESULT, new ShowDamageMeterCommand());
             Handlers.Add(PbAddOn.BypassPacketType.S_UPDATE_CONTENTS_ON_OFF, new UpdateContentsOnOffCommand());
             Handlers.Add(PbAddOn.BypassPacketType.S_LEAVE_PARTY_MEMBER, new LeavePartyMemberCommand());

@@ -31,6 +31,8 @@ namespace Vellerel.DamageMeter.API.Managers
                 return;
 
             Viewer.UpdateBattleList();
+            // Cleared first, so that the list's selection follows even where the index is unchanged.
+            Viewer.SelectedIndex = -1;
             Viewer.SelectedIndex = Viewer.BattleList.IndexOf(DamageMeterCore.Instance.BattleMgr.CurrentBattle);
         }
     }
