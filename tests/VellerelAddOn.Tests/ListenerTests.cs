@@ -1,5 +1,6 @@
 using System;
 using System.Buffers.Binary;
+using System.Threading.Tasks;
 using PbAddOn;
 using Vellerel.AddOn.Packet;
 using Xunit;
@@ -34,6 +35,19 @@ namespace Vellerel.AddOn.Tests
             connected.Listener.OnMessage(PacketWriter.Frame((int)MessageId.ShowUpId, new ShowUp()));
 
             Assert.Equal(1, connected.ShowUps);
+        }
+
+        [Fact]
+        public void ReplyThatComesBeforeItsWaitIsKeptForIt()
+        {
+            var connected = new ConnectedListener();
+            var reply = new Procedure { uniqueId = 7, type = ProcedureType.Ping, statusCode = ProcedureStatusCode.OK };
+
+            connected.Listener.OnMessage(PacketWriter.Frame((int)MessageId.ProcedureId, reply));
+            var wait = Task.Run(() => connected.Listener.WaitResponse(7));
+
+            Assert.True(wait.Wait(TimeSpan.FromSeconds(5)), "The early reply did not release the wait.");
+            Assert.Equal(ProcedureStatusCode.OK, wait.Result.statusCode);
         }
 
         [Fact]

@@ -40,8 +40,8 @@ namespace Vellerel.AddOn.Service
 
 		/// <summary>
 		/// Blocks the caller until the reply with this uniqueId arrives; there is no timeout.
-		/// Registering the wait handle before waiting lets a reply that arrives before WaitOne
-		/// still release it. A uniqueId that is already pending makes Add throw.
+		/// A reply that arrived before the wait was registered releases it at once. A uniqueId that
+		/// is already pending makes Add throw.
 		/// </summary>
 		public Procedure WaitResponse(int uniqueId)
 		{
@@ -49,6 +49,10 @@ namespace Vellerel.AddOn.Service
 			lock (eventLock)
 			{
 				requestWaitMap.Add(uniqueId, autoResetEvent);
+				if (responseMap.ContainsKey(uniqueId))
+				{
+					autoResetEvent.Set();
+				}
 			}
 			autoResetEvent.WaitOne();
 			lock (eventLock)
@@ -128,10 +132,14 @@ namespace Vellerel.AddOn.Service
 		{
 			lock (eventLock)
 			{
-				// Add throws on a duplicate uniqueId. The indexer throws if no caller is waiting
-				// for this id.
+				// Add throws on a duplicate uniqueId. A reply that comes before its caller waits is
+				// kept for WaitResponse to find.
 				responseMap.Add(response.uniqueId, response);
-				requestWaitMap[response.uniqueId].Set();
+				AutoResetEvent waiting;
+				if (requestWaitMap.TryGetValue(response.uniqueId, out waiting))
+				{
+					waiting.Set();
+				}
 			}
 		}
 

@@ -53,6 +53,8 @@ namespace Vellerel.DamageMeter.API.Managers
             }
 
             battle.userInfoListModel.ReceiveSkillDamage(command);
+            // The party total changed, so every member's share does.
+            battle.userInfoListModel.Update();
             battle.popupInfoModel.ReceiveSkillDamage(command);
         }
 
@@ -63,6 +65,7 @@ namespace Vellerel.DamageMeter.API.Managers
                 return;
 
             battle.userInfoListModel.ReceiveDotDamage(command);
+            battle.userInfoListModel.Update();
             battle.popupInfoModel.ReceiveDotDamage(command);
         }
 
