@@ -34,10 +34,7 @@ namespace Vellerel.DamageMeter.API.Managers
 
         public void UpdateWindowOption()
         {
-            Window window = DamageMeterCore.Instance.WindowMgr?.CurrentMainWindow;
-            if (window == null)
-                return;
-
+            Window window = DamageMeterCore.Instance.WindowMgr.CurrentMainWindow;
             window.Topmost = IsTopmost;
             window.Opacity = WindowOpacity;
         }
