@@ -22,6 +22,11 @@ namespace Vellerel.AddOn
     /// Shared counter bumped with Interlocked so concurrent requests never share an id.
     /// </summary>
     private static int requestUniqueId;
+    /// <summary>
+    /// Set by the first Disconnect of a connection: the game closing the pipe and the add-on's
+    /// Stop can both end it, and it ends once.
+    /// </summary>
+    private static int disconnected;
 
     public static bool IsConnected
     {
@@ -36,6 +41,7 @@ namespace Vellerel.AddOn
     {
       try
       {
+        disconnected = 0;
         clientToServer = new NamedPipeClientStream(
           ".", string.Format("VellerelAddOn\\ClientToServer\\{0}", processId), PipeDirection.Out
         );
@@ -71,6 +77,9 @@ namespace Vellerel.AddOn
 
     public static void Disconnect()
     {
+      if (Interlocked.Exchange(ref disconnected, 1) == 1)
+        return;
+
       clientToServer.Dispose();
       serverToClient.Dispose();
 
@@ -108,8 +117,8 @@ namespace Vellerel.AddOn
     }
 
     /// <summary>
-    /// Reassembles length-prefixed frames from the inbound pipe forever, handing each complete
-    /// frame to the listener.
+    /// Reassembles length-prefixed frames from the inbound pipe, handing each complete frame to the
+    /// listener, until the game closes the pipe; then disconnects.
     /// </summary>
     private static void GetResponse()
     {
@@ -126,17 +135,24 @@ namespace Vellerel.AddOn
         do
         {
           Array.Clear(buffer, 0, buffer.Length);
-          int got = serverToClient.Read(buffer, 0, buffer.Length);
-
-          if (want == -1)
+          // Reads the 8-byte header first, then no more than the rest of this frame, so the next
+          // frame's bytes stay in the pipe.
+          int got = serverToClient.Read(buffer, 0, want == -1 ? 8 - read : Math.Min(buffer.Length, want - read));
+          if (got == 0)
           {
-            // Total frame size is the 8-byte header plus the length at offset 4, taken from the
-            // first chunk. Example: a length of 100 means the loop waits for 108 bytes.
-            want = 8 + BitConverter.ToInt32(buffer, 4);
+            Disconnect();
+            return;
           }
 
           full.AddRange(buffer.Take(got));
           read += got;
+
+          if (want == -1 && read == 8)
+          {
+            // Total frame size is the 8-byte header plus the length at offset 4. Example: a length
+            // of 100 means the loop waits for 108 bytes.
+            want = 8 + BitConverter.ToInt32(full.ToArray(), 4);
+          }
 
         } while (read != want);
 

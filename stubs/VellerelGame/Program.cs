@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Pipes;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using System.Xml;
@@ -43,10 +42,6 @@ namespace Vellerel.Game
     /// Pause between the session's messages.
     /// </summary>
     private const int SessionGapMilliseconds = 30;
-    /// <summary>
-    /// ioctl request for the bytes that a socket has sent and its peer not yet read (Linux).
-    /// </summary>
-    private const ulong SIOCOUTQ = 0x5411;
 
     private readonly DataSheets sheets;
     private readonly byte[] blankIcon;
@@ -208,34 +203,10 @@ namespace Vellerel.Game
 
       lock (writeLock)
       {
-        WaitUntilClientHasRead();
         serverToClient.Write(frame, 0, frame.Length);
         serverToClient.Flush();
       }
     }
-
-    /// <summary>
-    /// The client's reader takes one frame per read and hangs on a read that holds more, so a frame
-    /// goes only once the client has read all the ones before it: on Linux, where the pipe is a
-    /// Unix socket, until its unread byte count is zero; elsewhere after a pause.
-    /// </summary>
-    private void WaitUntilClientHasRead()
-    {
-      if (!OperatingSystem.IsLinux())
-      {
-        Thread.Sleep(SessionGapMilliseconds);
-        return;
-      }
-      int socket = (int)serverToClient.SafePipeHandle.DangerousGetHandle();
-      int unread;
-      while (ioctl(socket, SIOCOUTQ, out unread) == 0 && unread > 0)
-      {
-        Thread.Sleep(1);
-      }
-    }
-
-    [DllImport("libc", SetLastError = true)]
-    private static extern int ioctl(int fd, ulong request, out int value);
 
     private static bool ReadFully(Stream stream, byte[] buffer)
     {

@@ -52,6 +52,7 @@ namespace Vellerel.Game.Tests
     public readonly List<IPdlPacket> Packets = new List<IPdlPacket>();
     public readonly ManualResetEventSlim Connected = new ManualResetEventSlim();
     public readonly ManualResetEventSlim ShownUp = new ManualResetEventSlim();
+    public readonly ManualResetEventSlim Disconnected = new ManualResetEventSlim();
 
     /// <summary>
     /// Waits until count packets have arrived and returns a copy of them.
@@ -72,6 +73,7 @@ namespace Vellerel.Game.Tests
 
     protected override void OnDisconnect()
     {
+      Disconnected.Set();
     }
 
     protected override void OnPacket(IPdlPacket packet)

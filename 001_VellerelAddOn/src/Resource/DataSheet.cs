@@ -33,10 +33,9 @@ namespace Vellerel.AddOn.Resource
 
       string xmlNodeContent = string.Empty;
 
-      // Null means a failed status or an empty reply; a non-string parameter falls through to an
-      // empty string.
+      // Null means a failed status, an empty reply or a non-string parameter.
       var param = GetResponse(PbAddOn.ProcedureType.GetDatasheetFirstNode, query);
-      if (param == null) return null;
+      if (param == null || param.type != PbAddOn.ProcedureParameterType.StringType) return null;
 
       if (param != null && param.type == PbAddOn.ProcedureParameterType.StringType)
       {
@@ -59,6 +58,8 @@ namespace Vellerel.AddOn.Resource
       string xmlNodeContent = string.Empty;
 
       var param = GetResponse(PbAddOn.ProcedureType.GetDatasheetNodes, query);
+      if (param == null || param.type != PbAddOn.ProcedureParameterType.StringType) return null;
+
       if (param != null && param.type == PbAddOn.ProcedureParameterType.StringType)
       {
         xmlNodeContent = Encoding.UTF8.GetString(param.raw_data);

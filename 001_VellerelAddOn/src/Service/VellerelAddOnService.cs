@@ -23,8 +23,8 @@ namespace Vellerel.AddOn.Service
 		}
 
 		/// <summary>
-		/// Drops the listener reference after disconnecting; the consumer thread it started keeps
-		/// running.
+		/// Drops the listener reference after disconnecting, which ends the consumer thread it
+		/// started.
 		/// </summary>
 		public void Stop()
 		{

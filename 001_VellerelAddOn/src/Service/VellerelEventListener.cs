@@ -19,14 +19,17 @@ namespace Vellerel.AddOn.Service
 		private Dictionary<int, AutoResetEvent> requestWaitMap = new Dictionary<int, AutoResetEvent>();
 		private object eventLock = new object();
 		private Queue<IPdlPacket> packetQueue = new Queue<IPdlPacket>();
+		private CancellationTokenSource consumerStop;
 
 		public void OnConnected()
 		{
 			// The consumer is started before Connected is raised, so packets queued during connect
-			// handlers are still delivered.
+			// handlers are still delivered. Each connect starts its own, which OnExit ends.
+			consumerStop = new CancellationTokenSource();
+			CancellationToken stop = consumerStop.Token;
 			Task.Factory.StartNew(() =>
 			{
-				OnReceived();
+				OnReceived(stop);
 			},
 			TaskCreationOptions.LongRunning);
 
@@ -35,11 +38,21 @@ namespace Vellerel.AddOn.Service
 
 		public void OnExit()
 		{
+			consumerStop?.Cancel();
+			lock (eventLock)
+			{
+				// A request still waiting will get no reply: release it.
+				foreach (AutoResetEvent waiting in requestWaitMap.Values)
+				{
+					waiting.Set();
+				}
+			}
 			Disconnected();
 		}
 
 		/// <summary>
-		/// Blocks the caller until the reply with this uniqueId arrives; there is no timeout.
+		/// Blocks the caller until the reply with this uniqueId arrives or the connection ends, which
+		/// answers an Error status; there is no timeout.
 		/// A reply that arrived before the wait was registered releases it at once. A uniqueId that
 		/// is already pending makes Add throw.
 		/// </summary>
@@ -57,11 +70,16 @@ namespace Vellerel.AddOn.Service
 			autoResetEvent.WaitOne();
 			lock (eventLock)
 			{
-				// The response map entry is present here because the handler adds it under the
-				// same lock before calling Set.
-				Procedure procedure = responseMap[uniqueId];
+				// The response map entry is present here unless OnExit released the wait, because the
+				// handler adds it under the same lock before calling Set.
+				Procedure procedure;
+				if (!responseMap.TryGetValue(uniqueId, out procedure))
+				{
+					procedure = new Procedure { uniqueId = uniqueId, statusCode = ProcedureStatusCode.Error };
+				}
 				responseMap.Remove(uniqueId);
 				requestWaitMap.Remove(uniqueId);
+				autoResetEvent.Dispose();
 				return procedure;
 			}
 		}
@@ -105,11 +123,11 @@ namespace Vellerel.AddOn.Service
 			}
 		}
 
-		private void OnReceived()
+		private void OnReceived(CancellationToken stop)
 		{
-			while (true)
+			while (!stop.IsCancellationRequested)
 			{
-				// The loop polls every millisecond instead of using a signal, and it never exits.
+				// The loop polls every millisecond instead of using a signal, until the connection ends.
 				Thread.Sleep(1);
 				IPdlPacket packet = null;
 
