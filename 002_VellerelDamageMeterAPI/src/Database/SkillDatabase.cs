@@ -202,8 +202,8 @@ namespace Vellerel.DamageMeter.API.Database
         public SkillKey GetParentSkillKey(int originalId, PlayerClass playerClass)
         {
             SkillKey key = new SkillKey(originalId, playerClass); // 탐색하고자 하는 기술의 원본 키.
-            // Chains are followed to the root; a cycle in ParentSkillData or NextSkillData would
-            // loop forever.
+            // Chains are followed to the root; LoadSkillData stores no loop in NextSkillData, but a
+            // cycle in ParentSkillData would loop forever.
             while (this.ParentSkillData.ContainsKey(key)) 
             {
                 key = this.ParentSkillData[key];
@@ -218,9 +218,8 @@ namespace Vellerel.DamageMeter.API.Database
             //원본 기술 Id와 사용할 Id가 다른 경우 사용
             if (this.PassivityData.ContainsKey(originalId))
             {
-                // SkillKey is used as a reference type elsewhere (null checks), so this assignment
-                // may change a key object that a dictionary also holds.
-                key.SkillId = this.PassivityData[originalId];
+                // A new key: the one found above may be a value that a dictionary holds.
+                key = new SkillKey(this.PassivityData[originalId], key.UserClass);
                 if (!this.SkillTemplateData.ContainsKey(key))
                     key = this.GetParentSkillKey(this.PassivityData[originalId], playerClass);
             }
@@ -320,9 +319,13 @@ namespace Vellerel.DamageMeter.API.Database
                     {
                         SkillKey _parentSkillKey = new SkillKey(skillId, playerClass);
                         SkillKey _nextSkillKey = new SkillKey(_nextSkillId, playerClass);
-                        // Both a key and a value check are needed so one skill is never chained
-                        // twice, which keeps the GetParentSkillKey loop from gaining extra links.
-                        if (!this.NextSkillData.ContainsKey(_nextSkillKey) && !this.NextSkillData.ContainsValue(_nextSkillKey))
+                        // The first skill of the parent's chain so far, whatever the row order.
+                        SkillKey _firstSkillKey = _parentSkillKey;
+                        while (this.NextSkillData.ContainsKey(_firstSkillKey))
+                            _firstSkillKey = this.NextSkillData[_firstSkillKey];
+                        // One skill is never chained twice, and a link back to the chain's first
+                        // skill (or to itself) is not stored, so the GetParentSkillKey loop ends.
+                        if (!this.NextSkillData.ContainsKey(_nextSkillKey) && _firstSkillKey != _nextSkillKey)
                         {
                             this.NextSkillData.Add(_nextSkillKey, _parentSkillKey);
                         }
@@ -367,10 +370,10 @@ namespace Vellerel.DamageMeter.API.Database
                                 SkillKey _nextSkillKey = new SkillKey(tempId, playerClass);
                                 if (SkillTemplateData.ContainsKey(_nextSkillKey))
                                     SkillTemplateData.Remove(_nextSkillKey);
-                                // Stops processing the remaining connect skills of this node once
-                                // one is already mapped.
+                                // A connect skill that is already mapped keeps its parent; the
+                                // others of this node are still mapped.
                                 if (ParentSkillData.ContainsKey(_nextSkillKey))
-                                    break;
+                                    continue;
                                 ParentSkillData.Add(_nextSkillKey, _parentSkillKey);
                             }
                         }

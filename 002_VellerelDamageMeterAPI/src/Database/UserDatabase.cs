@@ -31,10 +31,9 @@ namespace Vellerel.DamageMeter.API.Database
         /// <returns>없다면 null 이 값이 있다면 해당하는 RaceGenderClass 반환 </returns>
         public RaceGenderClass GetRGC(int templateId)
         {
-            // Only a missing key triggers a sheet lookup; the result of LoadUserData is never
-            // stored in UserData, so every call for an unseen id reads the data sheet again.
+            // Only a missing key triggers a sheet lookup, and its result, null included, is kept.
             if (!UserData.ContainsKey(templateId))
-                return LoadUserData(templateId);
+                UserData.Add(templateId, LoadUserData(templateId));
             return UserData[templateId] ?? null;
         }
 
@@ -69,8 +68,8 @@ namespace Vellerel.DamageMeter.API.Database
         /// <returns>RaceGenderClass에 해당하는 UserId</returns>
         public int GetTemplateId(RaceGenderClass rgc)
         {
-            // Compares with ==, which for a class is reference equality unless the type overloads
-            // it; when nothing matches, FirstOrDefault gives 0.
+            // RaceGenderClass is a record, so == compares the values; when nothing matches,
+            // FirstOrDefault gives 0.
             return UserData.Where(data => data.Value == rgc).Select(data => data.Key).FirstOrDefault();
         }
     }

@@ -2,7 +2,10 @@ using Vellerel.DamageMeter.API.Enums;
 
 namespace Vellerel.DamageMeter.API.GameData
 {
-    public class RaceGenderClass
+    /// <summary>
+    /// Equal by value, so UserDatabase.GetTemplateId finds the template of an equal one.
+    /// </summary>
+    public record RaceGenderClass
     {
         public Race Race { get; set; }
         public Gender Gender { get; set; }

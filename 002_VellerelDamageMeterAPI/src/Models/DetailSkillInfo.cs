@@ -90,9 +90,8 @@ namespace Vellerel.DamageMeter.API.Models
         public void FinalUpdate(long totalDamage, TimeSpan battleTime)
         {
             TotalDamage = totalDamage;
-            // Share of the user's own total, truncated: 250 of 1000 gives 25. A zero total gives
-            // NaN, and casting NaN to int has no defined result.
-            DamageProportion = (int)(Damage / (double)TotalDamage * 100);
+            // Share of the user's own total, truncated: 250 of 1000 gives 25. A zero total gives 0.
+            DamageProportion = TotalDamage > 0 ? (int)(Damage / (double)TotalDamage * 100) : 0;
 
             // A zero-length fight divides by zero minutes and yields infinity or NaN.
             HitCountPerMinute = HitCount / (float)battleTime.TotalMinutes;

@@ -51,9 +51,9 @@ namespace Vellerel.DamageMeter.API.Models
 
         public void ReceiveDotDamage(CreatureChangeHpCommand command)
         {
-            // Damage ticks are mapped to the skill that applied the abnormality; ticks with no
-            // such parent skill are dropped.
-            if (command.AbnormalityId == 0 || command.Damage < 0)
+            // Damage ticks on this battle's boss are mapped to the skill that applied the
+            // abnormality; ticks with no such parent skill are dropped.
+            if (command.AbnormalityId == 0 || command.Damage < 0 || command.TargetId != BattleModel.NpcServerId)
                 return;
 
             var skillId = DamageMeterCore.Instance.DatabaseMgr.SkillDb.GetAbnormalityParentSkillId(command.AbnormalityId)?.SkillId ?? 0;

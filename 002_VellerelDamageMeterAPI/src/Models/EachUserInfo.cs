@@ -10,7 +10,8 @@ using Vellerel.DamageMeter.API.Helper;
 namespace Vellerel.DamageMeter.API.Models
 {
     /// <summary>
-    /// Live totals for one combatant against one boss; every damage update pushes to DamageChanged.
+    /// Live totals for one combatant against one boss; every damage or party total update pushes to
+    /// DamageChanged.
     /// </summary>
     public class EachUserInfo : IDisposable
     {
@@ -133,6 +134,8 @@ namespace Vellerel.DamageMeter.API.Models
             {
                 this.DamageProportion = (int)Math.Round(((float)this.TotalDamage / (float)partyTotalDamage) * 100);
             }
+
+            damageChangedSubject.OnNext(this.AverageDamage);
         }
 
         public void Dispose()

@@ -65,9 +65,9 @@ namespace Vellerel.DamageMeter.API.Models
 
         public void ReceiveDotDamage(CreatureChangeHpCommand command)
         {
-            // Damage a creature does to itself is skipped; unlike the detail model, the target is
-            // not checked against the boss.
-            if (command.AbnormalityId == 0 || command.DoerId == command.TargetId)
+            // Damage a creature does to itself, heals and ticks on anything but this battle's boss
+            // are skipped.
+            if (command.AbnormalityId == 0 || command.DoerId == command.TargetId || command.Damage < 0 || command.TargetId != BattleModel.NpcServerId)
                 return;
 
             Update(command.DoerId, command.Damage, command.IsCritical);

@@ -31,6 +31,9 @@ namespace Vellerel.DamageMeter.API.Views
             timer.Interval = new TimeSpan(0, 0, 1);
             timer.Tick += Update;
             timer.Start();
+            // Stopped while the view is out of the visual tree, so the dispatcher does not keep it.
+            Unloaded += (sender, args) => timer.Stop();
+            Loaded += (sender, args) => timer.Start();
         }
 
         private void Update(object sender, EventArgs e)
