@@ -193,14 +193,19 @@ namespace Vellerel.Game
     /// <summary>
     /// A message frame: int32 message id, int32 body length, the body.
     /// </summary>
-    private void Write(MessageId messageId, IExtensible message)
+    public static byte[] Frame(MessageId messageId, IExtensible message)
     {
       byte[] body = ProtoSerializer.Serialize(message);
       byte[] frame = new byte[8 + body.Length];
       Array.Copy(BitConverter.GetBytes((int)messageId), 0, frame, 0, 4);
       Array.Copy(BitConverter.GetBytes(body.Length), 0, frame, 4, 4);
       Array.Copy(body, 0, frame, 8, body.Length);
+      return frame;
+    }
 
+    private void Write(MessageId messageId, IExtensible message)
+    {
+      byte[] frame = Frame(messageId, message);
       lock (writeLock)
       {
         serverToClient.Write(frame, 0, frame.Length);

@@ -24,8 +24,8 @@ namespace Vellerel.Game.Tests
       {
         byte[] raw = BitConverter.GetBytes(0).Concat(BitConverter.GetBytes(77L)).ToArray();
         // Two frames in one write, so that one read can hold both.
-        game.Write(PipeGame.Frame(MessageId.ShowUpId, new ShowUp())
-          .Concat(PipeGame.Frame(MessageId.BypassPacketId, new BypassPacket { packet_type = BypassPacketType.S_DEAD_LOCATION, raw_packet = raw }))
+        game.Write(GameServer.Frame(MessageId.ShowUpId, new ShowUp())
+          .Concat(GameServer.Frame(MessageId.BypassPacketId, new BypassPacket { packet_type = BypassPacketType.S_DEAD_LOCATION, raw_packet = raw }))
           .ToArray());
 
         Assert.True(service.ShownUp.Wait(TimeSpan.FromSeconds(5)));

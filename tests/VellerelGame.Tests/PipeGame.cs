@@ -4,7 +4,6 @@ using System.IO.Pipes;
 using System.Threading.Tasks;
 
 using PbAddOn;
-using ProtoBuf;
 using Vellerel.AddOn;
 using Xunit;
 
@@ -34,16 +33,6 @@ namespace Vellerel.Game.Tests
       Assert.True(started.Wait(TimeSpan.FromSeconds(5)) && started.Result);
     }
 
-    public static byte[] Frame(MessageId messageId, IExtensible message)
-    {
-      byte[] body = ProtoSerializer.Serialize(message);
-      byte[] frame = new byte[8 + body.Length];
-      BitConverter.GetBytes((int)messageId).CopyTo(frame, 0);
-      BitConverter.GetBytes(body.Length).CopyTo(frame, 4);
-      body.CopyTo(frame, 8);
-      return frame;
-    }
-
     public void Write(byte[] bytes)
     {
       serverToClient.Write(bytes, 0, bytes.Length);
@@ -62,7 +51,7 @@ namespace Vellerel.Game.Tests
       Procedure request = ProtoSerializer.Deserialize<Procedure>(new MemoryStream(body), body.Length - 1);
       Procedure response = new Procedure { uniqueId = request.uniqueId, type = request.type, statusCode = statusCode };
       response.@params.AddRange(parameters);
-      Write(Frame(MessageId.ProcedureId, response));
+      Write(GameServer.Frame(MessageId.ProcedureId, response));
     }
 
     public void Dispose()
