@@ -77,7 +77,7 @@ namespace Vellerel.AddOn.Packet
 			packet.DeleteCharacterExpireHour1 = br.ReadInt32();
 			packet.DeleteCharacterExpireHour2 = br.ReadInt32();
 
-			return packet;; 
+			return packet;
 		}
 
 		/// <summary>
@@ -347,7 +347,7 @@ namespace Vellerel.AddOn.Packet
 				packet.UserActPoint = br.ReadInt32();
 				packet.UserMaxActPoint = br.ReadInt32();
 
-				return packet;; 
+				return packet;
 			}
 
 			public ItemListElement[] ItemList;
@@ -366,7 +366,7 @@ namespace Vellerel.AddOn.Packet
 					ItemListElement packet = new ItemListElement();
 					packet.ItemString = PacketSerializer.ReadString(br);
 					packet.ItemTemplateId = br.ReadInt32();
-					return packet;; 
+					return packet;
 				}
 			}
 		}
@@ -403,7 +403,7 @@ namespace Vellerel.AddOn.Packet
 			packet.SubscriptionFeeType = br.ReadInt32();
 			packet.PveServer = br.ReadBoolean();
 			packet.ExpLimitLevel = br.ReadInt32();
-			return packet;; 
+			return packet;
 		}
 	}
 
@@ -428,7 +428,7 @@ namespace Vellerel.AddOn.Packet
 			packet.ContentsType = br.ReadInt32();
 			packet.ContentsOff = br.ReadBoolean();
 			packet.MinorId = br.ReadInt32();
-			return packet;; 
+			return packet;
 		}
 	}
 
@@ -451,7 +451,7 @@ namespace Vellerel.AddOn.Packet
 			br.BaseStream.Seek(4, SeekOrigin.Begin);
 			packet.ContinentId = br.ReadInt32();
 			packet.DifficultyGrade = br.ReadInt32();
-			return packet;; 
+			return packet;
 		}
 	}
 
