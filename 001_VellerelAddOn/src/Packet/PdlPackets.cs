@@ -42,7 +42,7 @@ namespace Vellerel.AddOn.Packet
 			// the first element. A count of 0 gives an empty array, and the stored offset is never
 			// used.
 			var UserListCount = br.ReadUInt16();
-			var UserListOffsetCount = br.ReadUInt16();
+			var UserListOffset = br.ReadUInt16();
 			// This remembers where the fixed fields start, right after the 4-byte list header, so
 			// reading can resume there after jumping around the list.
 			var UserListSectionOffset = (ushort)br.BaseStream.Position;
@@ -53,11 +53,11 @@ namespace Vellerel.AddOn.Packet
 			packet.UserList = new S_GET_USER_LIST.UserListElement[UserListCount];
 			for (int i = 0; i < UserListCount; i++)
 			{
-				br.BaseStream.Seek(UserListOffsetCount, SeekOrigin.Begin);
+				br.BaseStream.Seek(UserListOffset, SeekOrigin.Begin);
 				// The self-offset check catches a broken chain or a wrong starting offset early,
 				// instead of decoding garbage. It fails with ArgumentException.
-				if (br.ReadUInt16() != UserListOffsetCount) { throw new ArgumentException("Unexpected offset!"); }
-				UserListOffsetCount = br.ReadUInt16();
+				if (br.ReadUInt16() != UserListOffset) { throw new ArgumentException("Unexpected offset!"); }
+				UserListOffset = br.ReadUInt16();
 				// The element reader leaves the stream wherever it stopped, which is why the next
 				// pass seeks again using the chained offset.
 				packet.UserList[i] = S_GET_USER_LIST.UserListElement.CreateFromBinaryReader(br);
@@ -194,7 +194,7 @@ namespace Vellerel.AddOn.Packet
 			{ 
 				UserListElement packet = new UserListElement();
 				var ItemListCount = br.ReadUInt16();
-				var ItemListOffsetCount = br.ReadUInt16();
+				var ItemListOffset = br.ReadUInt16();
 				// This is the position right after this element's item-list header, where the
 				// element's scalar fields begin.
 				var ItemListSectionOffset = (ushort)br.BaseStream.Position;
@@ -204,9 +204,9 @@ namespace Vellerel.AddOn.Packet
 				{
 					// Item offsets are absolute from the start of the buffer, not relative to this
 					// element.
-					br.BaseStream.Seek(ItemListOffsetCount, SeekOrigin.Begin);
-					if (br.ReadUInt16() != ItemListOffsetCount) { throw new ArgumentException("Unexpected offset!"); }
-					ItemListOffsetCount = br.ReadUInt16();
+					br.BaseStream.Seek(ItemListOffset, SeekOrigin.Begin);
+					if (br.ReadUInt16() != ItemListOffset) { throw new ArgumentException("Unexpected offset!"); }
+					ItemListOffset = br.ReadUInt16();
 					packet.ItemList[i] = S_GET_USER_LIST.UserListElement.ItemListElement.CreateFromBinaryReader(br);
 				}
 

@@ -131,10 +131,10 @@ namespace Vellerel.AddOn.Packet
             for (int i = 0; i < servantDataCount; ++i)
             {
                 br.BaseStream.Seek(servantDataOffset, SeekOrigin.Begin);
-                var fieldId = br.ReadUInt16();
+                var storedOffset = br.ReadUInt16();
                 // Each element starts with its own offset, a check against a broken chain; the
                 // next 2 bytes are the following element's offset.
-                if (fieldId != servantDataOffset)
+                if (storedOffset != servantDataOffset)
                 {
                     throw new ArgumentException("Unexpected offset!");
                 }
