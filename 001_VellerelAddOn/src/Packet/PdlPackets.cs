@@ -16,7 +16,7 @@ namespace Vellerel.AddOn.Packet
 		public bool CanMakeSecondCharacter;
 		public int BonusBufSec;
 		public int MaxLobbyCharacter;
-		public S_GET_USER_LIST.UserListElement[] UserList;
+		public UserListElement[] UserList;
 		public bool IsFirstPacket;
 		public bool NeedNextPacket;
 		public int LeftDelTimeAccountOver;
@@ -50,7 +50,7 @@ namespace Vellerel.AddOn.Packet
 			// Elements form a chain. Each one begins with its own offset, then the offset of the
 			// next element. For example, a first element at 0x40 starts with 0x0040, then 0x0090
 			// for the second element.
-			packet.UserList = new S_GET_USER_LIST.UserListElement[UserListCount];
+			packet.UserList = new UserListElement[UserListCount];
 			for (int i = 0; i < UserListCount; i++)
 			{
 				br.BaseStream.Seek(UserListOffset, SeekOrigin.Begin);
@@ -60,7 +60,7 @@ namespace Vellerel.AddOn.Packet
 				UserListOffset = br.ReadUInt16();
 				// The element reader leaves the stream wherever it stopped, which is why the next
 				// pass seeks again using the chained offset.
-				packet.UserList[i] = S_GET_USER_LIST.UserListElement.CreateFromBinaryReader(br);
+				packet.UserList[i] = UserListElement.CreateFromBinaryReader(br);
 			}
 
 			// Reading returns to the saved section offset because the list walk moved the stream
@@ -199,7 +199,7 @@ namespace Vellerel.AddOn.Packet
 				// element's scalar fields begin.
 				var ItemListSectionOffset = (ushort)br.BaseStream.Position;
 
-				packet.ItemList = new S_GET_USER_LIST.UserListElement.ItemListElement[ItemListCount];
+				packet.ItemList = new ItemListElement[ItemListCount];
 				for (int i = 0; i < ItemListCount; i++)
 				{
 					// Item offsets are absolute from the start of the buffer, not relative to this
@@ -207,7 +207,7 @@ namespace Vellerel.AddOn.Packet
 					br.BaseStream.Seek(ItemListOffset, SeekOrigin.Begin);
 					if (br.ReadUInt16() != ItemListOffset) { throw new ArgumentException("Unexpected offset!"); }
 					ItemListOffset = br.ReadUInt16();
-					packet.ItemList[i] = S_GET_USER_LIST.UserListElement.ItemListElement.CreateFromBinaryReader(br);
+					packet.ItemList[i] = ItemListElement.CreateFromBinaryReader(br);
 				}
 
 				// The variable-length fields are read first at this position, so PacketSerializer
