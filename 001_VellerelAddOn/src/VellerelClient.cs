@@ -105,7 +105,7 @@ namespace Vellerel.AddOn
       // Frame is a 4-byte kind, a 4-byte payload length, then the payload. Example: a 20-byte
       // payload gives a 29-byte buffer, including one trailing zero byte past the declared length.
       var mergedData = new byte[(sizeof(int) * 2) + data.Length + 1];
-      Array.Copy(BitConverter.GetBytes(2), 0, mergedData, 0, 4);
+      Array.Copy(BitConverter.GetBytes((int)PbAddOn.MessageId.ProcedureId), 0, mergedData, 0, 4);
       Array.Copy(BitConverter.GetBytes(data.Length), 0, mergedData, 4, 4);
       Array.Copy(data, 0, mergedData, 8, data.Length);
 
