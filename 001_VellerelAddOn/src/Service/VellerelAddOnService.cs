@@ -1,4 +1,3 @@
-using Vellerel.AddOn.Listener;
 using Vellerel.AddOn.Packet;
 
 namespace Vellerel.AddOn.Service
@@ -14,10 +13,10 @@ namespace Vellerel.AddOn.Service
 		public bool Start(int processId)
 		{
 			mListener = new VellerelEventListener();
-			mListener.OnConnect += new OnConnectEventHandler(OnConnect);
-			mListener.OnDisconnect += new OnDisconnectEventHandler(OnDisconnect);
-			mListener.OnPacket += new OnPacketEventHandler(OnPacket);
-			mListener.OnShowUp += new OnShowUpEventHandler(OnShowUp);
+			mListener.OnConnect += OnConnect;
+			mListener.OnDisconnect += OnDisconnect;
+			mListener.OnPacket += OnPacket;
+			mListener.OnShowUp += OnShowUp;
 			VellerelClient.SetEventListener(mListener);
 			return VellerelClient.Connect(processId);
 		}
