@@ -31,16 +31,11 @@ namespace Vellerel.AddOn.Resource
       if (!VellerelClient.IsConnected)
         return null;
 
-      string xmlNodeContent = string.Empty;
-
       // Null means a failed status, an empty reply or a non-string parameter.
       var param = GetResponse(PbAddOn.ProcedureType.GetDatasheetFirstNode, query);
       if (param == null || param.type != PbAddOn.ProcedureParameterType.StringType) return null;
 
-      if (param != null && param.type == PbAddOn.ProcedureParameterType.StringType)
-      {
-        xmlNodeContent = Encoding.UTF8.GetString(param.raw_data);
-      }
+      string xmlNodeContent = Encoding.UTF8.GetString(param.raw_data);
 
       XmlDocument xmlResourceDocument = new XmlDocument();
       // Null resolver stops external entities and DTDs in the returned text from being fetched.
@@ -55,15 +50,10 @@ namespace Vellerel.AddOn.Resource
       if (!VellerelClient.IsConnected)
         return null;
 
-      string xmlNodeContent = string.Empty;
-
       var param = GetResponse(PbAddOn.ProcedureType.GetDatasheetNodes, query);
       if (param == null || param.type != PbAddOn.ProcedureParameterType.StringType) return null;
 
-      if (param != null && param.type == PbAddOn.ProcedureParameterType.StringType)
-      {
-        xmlNodeContent = Encoding.UTF8.GetString(param.raw_data);
-      }
+      string xmlNodeContent = Encoding.UTF8.GetString(param.raw_data);
 
       XmlDocument xmlResourceDocument = new XmlDocument();
       xmlResourceDocument.XmlResolver = null;
@@ -96,10 +86,7 @@ namespace Vellerel.AddOn.Resource
         return null;
 
 
-      var param = response.@params.FirstOrDefault();
-      if (param == null) return null;
-
-      return param;
+      return response.@params.FirstOrDefault();
     }
   }
 }
