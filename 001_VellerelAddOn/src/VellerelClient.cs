@@ -64,7 +64,7 @@ namespace Vellerel.AddOn
         // unconnected stream.
         Task.Factory.StartNew(() =>
         {
-          GetResponse();
+          ReadMessages();
         }, TaskCreationOptions.LongRunning);
       }
       catch
@@ -120,7 +120,7 @@ namespace Vellerel.AddOn
     /// Reassembles length-prefixed frames from the inbound pipe, handing each complete frame to the
     /// listener, until the game closes the pipe; then disconnects.
     /// </summary>
-    private static void GetResponse()
+    private static void ReadMessages()
     {
       byte[] buffer = new byte[65535];
 
