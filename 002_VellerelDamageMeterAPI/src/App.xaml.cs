@@ -22,12 +22,12 @@ namespace Vellerel.DamageMeter.API
             }
 
             // Removing the prefix leaves the number, so "-pid=4120" gives 4120.
-            int num = int.Parse(e.Args[0].Replace("-pid=", ""));
+            int processId = int.Parse(e.Args[0].Replace("-pid=", ""));
 
             try
             {
-                DamageMeterCore.Instance.PacketProcessMgr.Start(num);
-                DamageMeterCore.Instance.Initialize(num);
+                DamageMeterCore.Instance.PacketProcessMgr.Start(processId);
+                DamageMeterCore.Instance.Initialize(processId);
 
                 //Create ViewModel
                 UserListViewModel vm = new UserListViewModel();

@@ -53,15 +53,15 @@ namespace Vellerel.DamageMeter.API
             VMMgr = new ViewModelManager();
             WindowMgr = new WindowManager();
 
-            List<int> list = new List<int>
+            List<int> templateIds = new List<int>
             {
                 11001, 11002, 11003, 11004, 11005, 11006, 11007, 11008, 11009, 11010, 11011, 11012, 11013
             };
 
-            // Skill data is loaded once per class id, 11001 through 11013.
-            foreach (int classId in list)
+            // Skill data is loaded once per user template id, 11001 through 11013.
+            foreach (int templateId in templateIds)
             {
-                DatabaseMgr.SkillDb.LoadSkillData(classId);
+                DatabaseMgr.SkillDb.LoadSkillData(templateId);
             }
         }
 
