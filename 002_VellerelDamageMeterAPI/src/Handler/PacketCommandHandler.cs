@@ -49,21 +49,21 @@ namespace Vellerel.DamageMeter.API.Handler
 
         public void OnReceive(ref IPdlPacket packet)
         {
-            PbAddOn.BypassPacketType command = packet.GetId();
+            PbAddOn.BypassPacketType packetType = packet.GetId();
             // Packet types with no entry in the table are ignored without any error.
-            if (!Handlers.ContainsKey(command))
+            if (!Handlers.ContainsKey(packetType))
             {
                 return;
             }
-            IVellerelCommand curPacket = Handlers[command];
+            IVellerelCommand command = Handlers[packetType];
             // The packet is copied into the command first, so that the execute steps read its
             // fields.
-            curPacket.OnReceive(ref packet);
+            command.OnReceive(ref packet);
             // OnError is called once, after the first step that fails. Results of earlier steps
             // are not rolled back.
-            if (!OnPacket(curPacket))
+            if (!OnPacket(command))
             {
-                curPacket.OnError();
+                command.OnError();
             }
         }
 
