@@ -156,11 +156,11 @@ namespace Vellerel.DamageMeter.API.Database
             SkillKey key = this.AbnormalityParentSkillData[abnormalityId];
             // Resolving through GetSkillTemplate follows the parent and next maps, so the key
             // returned may differ from the stored one.
-            SkillTemplate temp = this.GetSkillTemplate(key);
-            if (temp == null)
+            SkillTemplate template = this.GetSkillTemplate(key);
+            if (template == null)
                 return null;
             else
-                return new SkillKey(temp.SkillId, temp.DoerClass);
+                return new SkillKey(template.SkillId, template.DoerClass);
         }
 
         /// <summary>
@@ -271,15 +271,15 @@ namespace Vellerel.DamageMeter.API.Database
                 if (node != null)
                 {
                     var attrs = node.Attributes;
-                    string str = attrs.GetNamedItem("passiveTransSkillIdsFrom")?.Value;
-                    string str2 = attrs.GetNamedItem("passiveTransSkillIdTo")?.Value;
-                    if ((str != null) && (str2 != null))
+                    string transSkillIdFrom = attrs.GetNamedItem("passiveTransSkillIdsFrom")?.Value;
+                    string transSkillIdTo = attrs.GetNamedItem("passiveTransSkillIdTo")?.Value;
+                    if ((transSkillIdFrom != null) && (transSkillIdTo != null))
                     {
                         // Keyed by the target id of the transformation; the first passive seen for
                         // a target wins, and int.Parse throws on a non-numeric value.
-                        if (!this.PassivityData.ContainsKey(int.Parse(str2)))
+                        if (!this.PassivityData.ContainsKey(int.Parse(transSkillIdTo)))
                         {
-                            this.PassivityData.Add(int.Parse(str2), int.Parse(str));
+                            this.PassivityData.Add(int.Parse(transSkillIdTo), int.Parse(transSkillIdFrom));
                         }
                     }
                 }
