@@ -67,19 +67,19 @@ namespace Vellerel.DamageMeter.API.Models
         /// Resolves the attacker to a party User. A summon's damage is credited to its owner under
         /// the owner's summon skill id.
         /// </summary>
-        public void Update(long dbId, int skillId, long damage, bool isCritical, bool isDotDamage)
+        public void Update(long serverId, int skillId, long damage, bool isCritical, bool isDotDamage)
         {
             // 플레이어 찾기
-            var user = Helper_Battle.FindUser(new UserKey(this.BattleModel.NpcServerId, dbId)) as User;
+            var user = Helper_Battle.FindUser(new UserKey(this.BattleModel.NpcServerId, serverId)) as User;
             if (user == null)
             {
                 // 유저를 찾는 과정에서 only에 해당하는 유저가 존재하지 않았을 때, 소환수의 정보라면 소환자 정보로 변경
-                if (!DamageMeterCore.Instance.ObjectMgr.SummonNpcList.ContainsKey(dbId))
+                if (!DamageMeterCore.Instance.ObjectMgr.SummonNpcList.ContainsKey(serverId))
                 {
                     return;
                 }
 
-                var serverSummon = DamageMeterCore.Instance.ObjectMgr.SummonNpcList[dbId];
+                var serverSummon = DamageMeterCore.Instance.ObjectMgr.SummonNpcList[serverId];
                 if (serverSummon?.Owner == null)
                 {
                     return;
@@ -93,12 +93,12 @@ namespace Vellerel.DamageMeter.API.Models
                         return;
                     }
 
-                    // dbId now holds the owner's id; a zero here drops the hit below.
-                    dbId = user.ServerId;
+                    // serverId now holds the owner's id; a zero here drops the hit below.
+                    serverId = user.ServerId;
 
                     // Skill Id를 찾기 위해 NPC 템플릿 아이디를 찾아둠
-                    var nt = new NpcKey(0, serverSummon.TemplateId);
-                    skillId = DamageMeterCore.Instance.DatabaseMgr.SkillDb.GetSummonSkillId(nt, user.Rgc.PlayerClass);
+                    var npcKey = new NpcKey(0, serverSummon.TemplateId);
+                    skillId = DamageMeterCore.Instance.DatabaseMgr.SkillDb.GetSummonSkillId(npcKey, user.Rgc.PlayerClass);
                 }
             }
             else
@@ -107,7 +107,7 @@ namespace Vellerel.DamageMeter.API.Models
                 skillId = DamageMeterCore.Instance.DatabaseMgr.SkillDb.GetParentSkillKey(skillId, user.Rgc.PlayerClass).SkillId;
             }
 
-            if (dbId == 0 || skillId == 0)
+            if (serverId == 0 || skillId == 0)
             {
                 return;
             }

@@ -140,16 +140,16 @@ namespace Vellerel.DamageMeter.API.Models
         {
             // The lookup goes through the battle's NPC id, so it returns null for users who are
             // not in this battle or who have no recorded events.
-            User servant = Helper_Battle.FindUser(new UserKey(BattleModel.NpcServerId, doerId)) as User;
-            if (servant == null)
+            User user = Helper_Battle.FindUser(new UserKey(BattleModel.NpcServerId, doerId)) as User;
+            if (user == null)
             {
                 return null;
             }
-            if (!SkillSequenceData.ContainsKey(servant))
+            if (!SkillSequenceData.ContainsKey(user))
             {
                 return null;
             }
-            return SkillSequenceData[servant].AsEnumerable();
+            return SkillSequenceData[user].AsEnumerable();
         }
     }
 }
