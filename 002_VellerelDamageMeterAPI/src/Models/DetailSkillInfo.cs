@@ -83,7 +83,7 @@ namespace Vellerel.DamageMeter.API.Models
             if (HitCount > 0)
             {
                 // Truncated to a whole percent, e.g. 2 crits in 3 hits gives 66.
-                AvgCritRate = (int)(((float)CritCount / (float)HitCount) * 100);
+                AvgCritRate = (int)(((float)CritCount / HitCount) * 100);
             }
         }
 

@@ -96,7 +96,7 @@ namespace Vellerel.DamageMeter.API.Models
             if (partyTotalDamage > 0)
             {
                 // Rounded to the nearest percent: 333 of 1000 gives 33.
-                this.DamageProportion = (int)Math.Round(((float)this.TotalDamage / (float)partyTotalDamage) * 100);
+                this.DamageProportion = (int)Math.Round(((float)this.TotalDamage / partyTotalDamage) * 100);
             }
 
             // Measured from Initialize's start date; under a second the previous average is kept.
@@ -110,7 +110,7 @@ namespace Vellerel.DamageMeter.API.Models
 
             if (SkillCount > 0)
             {
-                CritRate = (int)(((float)CritCount / (float)SkillCount) * 100);
+                CritRate = (int)(((float)CritCount / SkillCount) * 100);
             }
 
             // Publishes the per-second average, which the proxy uses as its cue to read every
@@ -132,7 +132,7 @@ namespace Vellerel.DamageMeter.API.Models
 
             if (partyTotalDamage > 0)
             {
-                this.DamageProportion = (int)Math.Round(((float)this.TotalDamage / (float)partyTotalDamage) * 100);
+                this.DamageProportion = (int)Math.Round(((float)this.TotalDamage / partyTotalDamage) * 100);
             }
 
             damageChangedSubject.OnNext(this.AverageDamage);

@@ -17,10 +17,9 @@ namespace Vellerel.DamageMeter.API.Views
         public ResetDialog()
         {
             InitializeComponent();
-            // Copies the main window's top-left corner so the dialog opens over it; the cast
-            // assumes CurrentMainWindow is a Window.
-            this.Left = ((Window)DamageMeterCore.Instance.WindowMgr.CurrentMainWindow).Left;
-            this.Top = ((Window)DamageMeterCore.Instance.WindowMgr.CurrentMainWindow).Top;
+            // Copies the main window's top-left corner so the dialog opens over it.
+            this.Left = DamageMeterCore.Instance.WindowMgr.CurrentMainWindow.Left;
+            this.Top = DamageMeterCore.Instance.WindowMgr.CurrentMainWindow.Top;
 
             // The command ignores its Unit input and reuses the OK handler, so confirming by
             // command or by button both end the dialog with DialogResult true.

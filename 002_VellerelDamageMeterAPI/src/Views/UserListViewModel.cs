@@ -365,7 +365,7 @@ namespace Vellerel.DamageMeter.API.Views
             var dlg = new ResetDialog();
             // The dialog is owned by the main window, so it stays in front of the main window
             // while it is modal.
-            dlg.Owner = (Window) DamageMeterCore.Instance.WindowMgr.CurrentMainWindow;
+            dlg.Owner = DamageMeterCore.Instance.WindowMgr.CurrentMainWindow;
 
             // Show modal window
             dlg.ShowDialog();
