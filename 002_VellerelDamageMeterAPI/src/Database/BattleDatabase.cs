@@ -73,10 +73,7 @@ namespace Vellerel.DamageMeter.API.Database
             {
                 return LoadBossData(key);
             }
-            var npc = BossData[key];
-            if (npc == null)
-                npc = null;
-            return npc;
+            return BossData[key];
         }
 
         private NpcData LoadBossData(BattleKey key) 
@@ -136,8 +133,7 @@ namespace Vellerel.DamageMeter.API.Database
         /// </summary>
         public string GetAreaName(int continentId)
         {
-            string areaName = DataSheet.GetStringAttribute($"StrSheet_Region.String@string[@id={continentId}]", "");
-            return areaName == null ? null : areaName;
+            return DataSheet.GetStringAttribute($"StrSheet_Region.String@string[@id={continentId}]", "");
         }
     }
 }

@@ -34,7 +34,7 @@ namespace Vellerel.DamageMeter.API.Database
             // Only a missing key triggers a sheet lookup, and its result, null included, is kept.
             if (!UserData.ContainsKey(templateId))
                 UserData.Add(templateId, LoadUserData(templateId));
-            return UserData[templateId] ?? null;
+            return UserData[templateId];
         }
 
         /// <summary>

@@ -84,7 +84,6 @@ namespace Vellerel.DamageMeter.API.Models
 
         public void EndBattle()
         {
-            BattleEndDate = new DateTime();
             BattleEndDate = BattleModel.BattleEndDate;
 
             foreach (Dictionary<AbnormalityTemplate, List<AbnormalityTime>> dic in PartyMemberAbnormalityLog.Values)

@@ -172,15 +172,14 @@ namespace Vellerel.DamageMeter.API.Models
                 return null;
             }
 
-            var detailSkillInfo = new DetailSkillInfo(skillTemplate);
-            return detailSkillInfo;
+            return new DetailSkillInfo(skillTemplate);
         }
 
         public IEnumerable<DetailSkillInfo> GetSkillList(User user)
         {
             if(EachUserSkillList.ContainsKey(user))
             {
-                return EachUserSkillList[user].Values.AsEnumerable<DetailSkillInfo>();
+                return EachUserSkillList[user].Values.AsEnumerable();
             }
             else
             {

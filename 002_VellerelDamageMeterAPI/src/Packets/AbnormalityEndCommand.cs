@@ -26,7 +26,7 @@ namespace Vellerel.DamageMeter.API.Packets
     public bool Execute()
     {
       if(DamageMeterCore.Instance.BattleMgr.CurrentBattle != null)
-        DamageMeterCore.Instance.BattleMgr.CurrentBattle?.ReceiveAbnormalityEnd(this);
+        DamageMeterCore.Instance.BattleMgr.CurrentBattle.ReceiveAbnormalityEnd(this);
       // This runs whether or not a battle is active, so the tracker stays in step with begin and
       // refresh.
       DamageMeterCore.Instance.AbnormalityMgr.RemoveAbnormality(TargetId, AbnormalityId);

@@ -39,10 +39,6 @@ namespace Vellerel.DamageMeter.API.Packets
 
         public bool IsAttachment { get; private set; }
 
-        public SpawnNpcCommand()
-        {
-        }
-
         /// <summary>
         /// The cast assumes the dispatcher only routes packets of this type here; any other packet
         /// type would throw an InvalidCastException.
