@@ -23,7 +23,7 @@ namespace Vellerel.DamageMeter.API.Packets
         public short NpcState { get; private set; }
         public int AngerRemaining { get; private set; }
         public short NpcHpLevel { get; private set; }
-        public bool IsAggresive { get; private set; }
+        public bool IsAggressive { get; private set; }
 
         public long OwnerId { get; private set; }
 
@@ -60,7 +60,7 @@ namespace Vellerel.DamageMeter.API.Packets
             NpcState = commandPacket.NpcState;
             AngerRemaining = commandPacket.AngerRemainTime;
             NpcHpLevel = commandPacket.NpcHpLevel;
-            IsAggresive = commandPacket.IsAggressive;
+            IsAggressive = commandPacket.IsAggressive;
             OwnerId = commandPacket.OwnerId;
             OccupyingPartyId = commandPacket.OccupyingPartyId;
             OccupyingUserId = commandPacket.OccupyingUserId;
