@@ -65,7 +65,7 @@ namespace Vellerel.DamageMeter.API.Views
             set => ViewModel = (UserListViewModel) value;
         }
 
-        private void Button_Click(object sender, RoutedEventArgs e)
+        private void OptionButton_Click(object sender, RoutedEventArgs e)
         {
             // Only one option window is allowed at a time, and that check is done through
             // WindowMgr.
