@@ -1,5 +1,4 @@
 using System;
-using Vellerel.DamageMeter.API.Models;
 
 namespace Vellerel.DamageMeter.API.Models
 {

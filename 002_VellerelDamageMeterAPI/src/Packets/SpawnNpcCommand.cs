@@ -2,7 +2,6 @@ using PbAddOn;
 using Vellerel.AddOn.Packet;
 using Vellerel.DamageMeter.API.GameData;
 using Vellerel.DamageMeter.API.Handlers;
-using Vellerel.DamageMeter.API.Packets;
 
 namespace Vellerel.DamageMeter.API.Packets
 {
