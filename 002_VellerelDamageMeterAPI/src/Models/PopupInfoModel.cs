@@ -191,7 +191,7 @@ namespace Vellerel.DamageMeter.API.Models
             {
                 foreach (var time in timeList)
                 {
-                    if (time.AbnormalityEndDate == System.DateTime.MinValue)
+                    if (time.AbnormalityEndDate == DateTime.MinValue)
                     {
                         time.AbnormalityEndDate = endDate;
                     }
@@ -202,7 +202,7 @@ namespace Vellerel.DamageMeter.API.Models
             {
                 foreach (var time in timeList)
                 {
-                    if (time.AbnormalityEndDate == System.DateTime.MinValue)
+                    if (time.AbnormalityEndDate == DateTime.MinValue)
                     {
                         time.AbnormalityEndDate = endDate;
                     }

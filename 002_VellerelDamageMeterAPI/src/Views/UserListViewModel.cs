@@ -350,7 +350,7 @@ namespace Vellerel.DamageMeter.API.Views
         {
             if (userInfo == null)
             {
-                System.Windows.MessageBox.Show("Cannot find userinfo");
+                MessageBox.Show("Cannot find userinfo");
                 return;
             }
 
